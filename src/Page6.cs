@@ -5,6 +5,15 @@ namespace Lormebex.Ciaza.Ciaza16
 {
     public partial class Page6 : UserControl
     {
+        // The mirroring handlers' re-entrancy guard: true while no answer is being copied.
+        private bool isChangeCheck = true;
+
+        public Page6()
+        {
+            InitializeComponent();
+            calcMarkery();
+        }
+
         /// <summary>
         /// Runs whenever this button is checked or unchecked, so the answer is copied from the NB
         /// column in both directions of the yes/no pair. The other methods' matching answers are
@@ -270,6 +279,69 @@ namespace Lormebex.Ciaza.Ciaza16
         private void marker_KN_radioButton2_CheckedChanged(object sender, EventArgs e)
         {
 
+        }
+
+        private void calcMarkery()
+        {
+            calcMarkery_NB();
+            calcMarkery_B();
+            calcMarkery_N();
+            calcMarkery_deVore();
+        }
+
+        // Nicolaides 2003: LR+ of each marker answered tak, LR- of each answered nie.
+        private void calcMarkery_NB()
+        {
+            pokazWynik(this.labelWynikNB, wartosc(this.marker_FK_NB_radioButton1, 53.05, 0.67) * wartosc(this.marker_KKR_NB_radioButton1, 22.76, 0.68)
+                * wartosc(this.marker_KKU_NB_radioButton1, 7.94, 0.62) * wartosc(this.marker_NW_NB_radioButton1, 6.77, 0.85)
+                * wartosc(this.marker_OH_NB_radioButton1, 6.41, 0.75) * wartosc(this.marker_HJ_NB_radioButton1, 21.17, 0.87)
+                * wartosc(this.marker_MD_NB_radio1, 32.96, 0.79));
+        }
+
+        // Benacerraf scoring index: MD and FK6 2 points, the others 1.
+        private void calcMarkery_B()
+        {
+            int punkty = 2 * ileTak(this.marker_MD_B_radioButton1, this.marker_FK6_B_radioButton1) + ileTak(this.marker_KKU_B_radioButton1,
+                this.marker_FK5_B_radioButton1, this.marker_KKR_B_radioButton1, this.marker_IM_B_radioButton1, this.marker_Pie_B_radioButton1,
+                this.marker_OH_B_radioButton1, this.marker_HJ_B_radioButton1);
+            pokazWynik(this.labelWynikB, punkty == 0 ? 0.21 : punkty == 1 ? 0.64 : 13.2);
+        }
+
+        // Nyberg et al. 2001: the isolated LRs (all above 1) of the markers answered tak; 0.36 with none.
+        private void calcMarkery_N()
+        {
+            double lr = wartosc(this.marker_FK5_N_radioButton1, 11, 1) * wartosc(this.marker_HJ_N_radioButton1, 6.7, 1)
+                * wartosc(this.marker_KKR_N_radioButton1, 5.1, 1) * wartosc(this.marker_OH_N_radioButton1, 1.8, 1)
+                * wartosc(this.marker_KKU_N_radioButton1, 1.5, 1) * wartosc(this.marker_Pie_N_radioButton1, 1.5, 1);
+            pokazWynik(this.labelWynikN, lr > 1 ? lr : 0.36);
+        }
+
+        // DeVore 2000: any marker tak.
+        private void calcMarkery_deVore()
+        {
+            pokazWynik(this.labelWynikDeVore, ileTak(this.marker_CUN_DeVore_radioButton1, this.marker_FK_DeVore_radioButton1,
+                this.marker_VSD_DeVore_radioButton1, this.marker_DPL_DeVore_radioButton1, this.marker_Pie_DeVore_radioButton1,
+                this.marker_WwO_DeVore_radioButton1, this.marker_HJ_DeVore_radioButton1, this.marker_NZT_DeVore_radioButton1) > 0 ? 6.5 : 0.105);
+        }
+
+        private static double wartosc(RadioButton tak, double jesliTak, double jesliNie)
+        {
+            return tak.Checked ? jesliTak : jesliNie;
+        }
+
+        private static int ileTak(params RadioButton[] tak)
+        {
+            return Array.FindAll(tak, odpowiedz => odpowiedz.Checked).Length;
+        }
+
+        // Shows an LR times the nasal-bone factor; hypoplasia: 0.618 over its frequency in the race (Cicero et al. 2003).
+        private void pokazWynik(Label wynik, double lr)
+        {
+            if (this.marker_KN_radioButton3.Checked)
+            {
+                lr *= 0.618 / (this.radioButtonRasaKaukaska.Checked ? 0.005 : this.radioButtonRasaAfro.Checked ? 0.088 : 0.012);
+            }
+            wynik.Text = "LR = " + lr.ToString("0.00");
         }
     }
 }
