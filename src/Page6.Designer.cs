@@ -30,9 +30,9 @@ namespace Lormebex.Ciaza.Ciaza16
             dodajPare(grupaNB, "krótka kość udowa", out this.marker_KKU_NB_radioButton1, out _, marker_KKU_NB_radioButton2_CheckedChanged);
             dodajPare(grupaNB, "fałd karkowy", out this.marker_FK_NB_radioButton1, out _, marker_FK_NB_radioButton2_CheckedChanged);
             dodajPare(grupaNB, "krótka kość ramienna", out this.marker_KKR_NB_radioButton1, out _, marker_KKR_NB_radioButton2_CheckedChanged);
-            dodajPare(grupaNB, "pielektazja", out this.marker_NW_NB_radioButton1, out this.marker_NW_NB_radioButton2, marker_NW_NB_radioButton2_CheckedChanged, marker_NW_NB_radioButton2_CheckedChanged_1);
-            dodajPare(grupaNB, "jelito hiperechogeniczne", out this.marker_HJ_NB_radioButton1, out this.marker_HJ_NB_radioButton2, marker_HJ_NB_radioButton2_CheckedChanged, marker_HJ_NB_radioButton2_CheckedChanged_1);
-            dodajPare(grupaNB, "ognisko w sercu", out this.marker_OH_NB_radioButton1, out this.marker_OH_NB_radioButton2, marker_OH_NB_radioButton2_CheckedChanged, marker_OH_NB_radioButton2_CheckedChanged_1);
+            dodajPare(grupaNB, "pielektazja", out this.marker_NW_NB_radioButton1, out this.marker_NW_NB_radioButton2, marker_NW_NB_radioButton2_CheckedChanged, marker_NW_NB_radioButton1_CheckedChanged);
+            dodajPare(grupaNB, "jelito hiperechogeniczne", out this.marker_HJ_NB_radioButton1, out this.marker_HJ_NB_radioButton2, marker_HJ_NB_radioButton2_CheckedChanged, marker_HJ_NB_radioButton1_CheckedChanged);
+            dodajPare(grupaNB, "ognisko w sercu", out this.marker_OH_NB_radioButton1, out this.marker_OH_NB_radioButton2, marker_OH_NB_radioButton2_CheckedChanged, marker_OH_NB_radioButton1_CheckedChanged);
             dodajPare(grupaNB, "duża wada", out this.marker_MD_NB_radio1, out this.marker_MD_NB_radio2, marker_MD_NB_radio2_CheckedChanged, marker_MD_NB_radio1_CheckedChanged);
             this.labelWynikNB = new Label { Location = new Point(16, 218), AutoSize = true };
 

@@ -134,10 +134,9 @@ namespace Lormebex.Ciaza.Ciaza16
             calcMarkery_deVore();
         }
 
-        private void marker_OH_NB_radioButton2_CheckedChanged_1(object sender, EventArgs e)
+        private void marker_OH_NB_radioButton1_CheckedChanged(object sender, EventArgs e)
         {
-           calcMarkery_NB();
-
+            calcMarkery_NB();
         }
 
         private void marker_WwO_DeVore_radioButton2_CheckedChanged(object sender, EventArgs e)
@@ -174,12 +173,12 @@ namespace Lormebex.Ciaza.Ciaza16
             calcMarkery_NB();
         }
 
-        private void marker_NW_NB_radioButton2_CheckedChanged_1(object sender, EventArgs e)
+        private void marker_NW_NB_radioButton1_CheckedChanged(object sender, EventArgs e)
         {
             calcMarkery_NB();
         }
 
-        private void marker_HJ_NB_radioButton2_CheckedChanged_1(object sender, EventArgs e)
+        private void marker_HJ_NB_radioButton1_CheckedChanged(object sender, EventArgs e)
         {
             calcMarkery_NB();
         }
