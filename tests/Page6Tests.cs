@@ -16,7 +16,7 @@ namespace Lormebex.Ciaza.Ciaza16
         private void Prawidlowa() => ((RadioButton)Pole("marker_KN_radioButton3").Parent.Controls[0]).Checked = true;
         private void Wynik(string metoda, double lr) => Assert.Equal("LR = " + lr.ToString("0.00"), Pole("labelWynik" + metoda).Text);
 
-        // Jobs 2-5: each method's estimate at start and after its own answers.
+        // Each method's estimate at start and after its own answers.
         [Theory]
         [InlineData("NB", NBStart, NBStart / 0.67 * 53.05, "marker_FK_NB_radioButton1")]
         [InlineData("B", 0.21, 13.2, "marker_MD_B_radioButton1")]
